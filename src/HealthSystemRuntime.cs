@@ -1,0 +1,37 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HealthSystemRuntime : DynamicData {
+        
+        private HostSystemHealthInfo systemHealthInfoField;
+        
+        private HostHardwareStatusInfo hardwareStatusInfoField;
+        
+        public HostSystemHealthInfo systemHealthInfo {
+            get {
+                return this.systemHealthInfoField;
+            }
+            set {
+                this.systemHealthInfoField = value;
+            }
+        }
+        
+        public HostHardwareStatusInfo hardwareStatusInfo {
+            get {
+                return this.hardwareStatusInfoField;
+            }
+            set {
+                this.hardwareStatusInfoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostLicenseConnectInfo : DynamicData {
+        
+        private LicenseManagerLicenseInfo licenseField;
+        
+        private LicenseManagerEvaluationInfo evaluationField;
+        
+        public LicenseManagerLicenseInfo license {
+            get {
+                return this.licenseField;
+            }
+            set {
+                this.licenseField = value;
+            }
+        }
+        
+        public LicenseManagerEvaluationInfo evaluation {
+            get {
+                return this.evaluationField;
+            }
+            set {
+                this.evaluationField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostSslThumbprintInfo : DynamicData {
+        
+        private string principalField;
+        
+        private string[] sslThumbprintsField;
+        
+        public string principal {
+            get {
+                return this.principalField;
+            }
+            set {
+                this.principalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("sslThumbprints")]
+        public string[] sslThumbprints {
+            get {
+                return this.sslThumbprintsField;
+            }
+            set {
+                this.sslThumbprintsField = value;
+            }
+        }
+    }
+}
