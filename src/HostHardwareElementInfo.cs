@@ -5,6 +5,7 @@ using System.ComponentModel;
 
 namespace VimService40 {
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostStorageElementInfo))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

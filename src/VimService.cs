@@ -45,9 +45,9 @@ namespace VimService40 {
             InvokeAsync("QueryConfigOptionDescriptor", new object[] { _this }, QueryConfigOptionDescriptorOperationCompleted, userState);
         }
         private void OnQueryConfigOptionDescriptorOperationCompleted(object arg) {
-            if (bm != null) {
+            if (QueryConfigOptionDescriptorCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                bm.Invoke(this, new QueryConfigOptionDescriptorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                QueryConfigOptionDescriptorCompleted.Invoke(this, new QueryConfigOptionDescriptorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -74,9 +74,9 @@ namespace VimService40 {
             InvokeAsync("QueryConfigOption", new object[] { _this, key, host }, QueryConfigOptionOperationCompleted, userState);
         }
         private void OnQueryConfigOptionOperationCompleted(object arg) {
-            if (bn != null) {
+            if (QueryConfigOptionCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                bn.Invoke(this, new QueryConfigOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                QueryConfigOptionCompleted.Invoke(this, new QueryConfigOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -103,9 +103,9 @@ namespace VimService40 {
             InvokeAsync("QueryConfigTarget", new object[] { _this, host }, QueryConfigTargetOperationCompleted, userState);
         }
         private void OnQueryConfigTargetOperationCompleted(object arg) {
-            if (bo != null) {
+            if (QueryConfigTargetCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                bo.Invoke(this, new QueryConfigTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                QueryConfigTargetCompleted.Invoke(this, new QueryConfigTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -132,9 +132,9 @@ namespace VimService40 {
             InvokeAsync("QueryTargetCapabilities", new object[] { _this, host }, QueryTargetCapabilitiesOperationCompleted, userState);
         }
         private void OnQueryTargetCapabilitiesOperationCompleted(object arg) {
-            if (bp != null) {
+            if (QueryTargetCapabilitiesCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                bp.Invoke(this, new QueryTargetCapabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                QueryTargetCapabilitiesCompleted.Invoke(this, new QueryTargetCapabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -158,9 +158,9 @@ namespace VimService40 {
             InvokeAsync("setCustomValue", new object[] { _this, key, value }, setCustomValueOperationCompleted, userState);
         }
         private void OnsetCustomValueOperationCompleted(object arg) {
-            if (bq != null) {
+            if (setCustomValueCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                bq.Invoke(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                setCustomValueCompleted.Invoke(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -184,9 +184,9 @@ namespace VimService40 {
             InvokeAsync("UnregisterExtension", new object[] { _this, extensionKey }, UnregisterExtensionOperationCompleted, userState);
         }
         private void OnUnregisterExtensionOperationCompleted(object arg) {
-            if (br != null) {
+            if (UnregisterExtensionCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                br.Invoke(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                UnregisterExtensionCompleted.Invoke(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -213,9 +213,9 @@ namespace VimService40 {
             InvokeAsync("FindExtension", new object[] { _this, extensionKey }, FindExtensionOperationCompleted, userState);
         }
         private void OnFindExtensionOperationCompleted(object arg) {
-            if (bs != null) {
+            if (FindExtensionCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                bs.Invoke(this, new FindExtensionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                FindExtensionCompleted.Invoke(this, new FindExtensionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -239,9 +239,9 @@ namespace VimService40 {
             InvokeAsync("RegisterExtension", new object[] { _this, @extension }, RegisterExtensionOperationCompleted, userState);
         }
         private void OnRegisterExtensionOperationCompleted(object arg) {
-            if (bt != null) {
+            if (RegisterExtensionCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                bt.Invoke(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                RegisterExtensionCompleted.Invoke(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -265,9 +265,9 @@ namespace VimService40 {
             InvokeAsync("UpdateExtension", new object[] { _this, @extension }, UpdateExtensionOperationCompleted, userState);
         }
         private void OnUpdateExtensionOperationCompleted(object arg) {
-            if (bu != null) {
+            if (UpdateExtensionCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                bu.Invoke(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                UpdateExtensionCompleted.Invoke(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -294,9 +294,9 @@ namespace VimService40 {
             InvokeAsync("GetPublicKey", new object[] { _this }, GetPublicKeyOperationCompleted, userState);
         }
         private void OnGetPublicKeyOperationCompleted(object arg) {
-            if (bv != null) {
+            if (GetPublicKeyCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                bv.Invoke(this, new GetPublicKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                GetPublicKeyCompleted.Invoke(this, new GetPublicKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -320,9 +320,9 @@ namespace VimService40 {
             InvokeAsync("SetPublicKey", new object[] { _this, extensionKey, publicKey }, SetPublicKeyOperationCompleted, userState);
         }
         private void OnSetPublicKeyOperationCompleted(object arg) {
-            if (bw != null) {
+            if (SetPublicKeyCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                bw.Invoke(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                SetPublicKeyCompleted.Invoke(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -346,9 +346,9 @@ namespace VimService40 {
             InvokeAsync("SetExtensionCertificate", new object[] { _this, extensionKey, certificatePem }, SetExtensionCertificateOperationCompleted, userState);
         }
         private void OnSetExtensionCertificateOperationCompleted(object arg) {
-            if (bx != null) {
+            if (SetExtensionCertificateCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                bx.Invoke(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                SetExtensionCertificateCompleted.Invoke(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -375,9 +375,9 @@ namespace VimService40 {
             InvokeAsync("MoveDatastoreFile_Task", new object[] { _this, sourceName, sourceDatacenter, destinationName, destinationDatacenter, force, forceSpecified }, MoveDatastoreFile_TaskOperationCompleted, userState);
         }
         private void OnMoveDatastoreFile_TaskOperationCompleted(object arg) {
-            if (bz != null) {
+            if (MoveDatastoreFile_TaskCompleted != null) {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                bz.Invoke(this, new MoveDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                MoveDatastoreFile_TaskCompleted.Invoke(this, new MoveDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

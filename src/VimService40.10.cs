@@ -4,11 +4,6 @@ namespace VimService40 {
     using System.Xml.Serialization;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim25")]
-    [XmlSerializerAssemblyAttribute(AssemblyName="VimService40.XmlSerializers")]
     public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -39,9 +39,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnUpdateLicenseOperationCompleted(object arg) {
-        if ((this.ed != null)) {
+        if ((this.UpdateLicenseCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ed(this, new UpdateLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.UpdateLicenseCompleted(this, new UpdateLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -82,9 +82,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnAddLicenseOperationCompleted(object arg) {
-        if ((this.ee != null)) {
+        if ((this.AddLicenseCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ee(this, new AddLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.AddLicenseCompleted(this, new AddLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -119,9 +119,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnRemoveLicenseOperationCompleted(object arg) {
-        if ((this.ef != null)) {
+        if ((this.RemoveLicenseCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ef(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.RemoveLicenseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -159,9 +159,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnDecodeLicenseOperationCompleted(object arg) {
-        if ((this.eg != null)) {
+        if ((this.DecodeLicenseCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.eg(this, new DecodeLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DecodeLicenseCompleted(this, new DecodeLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -202,9 +202,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnUpdateLicenseLabelOperationCompleted(object arg) {
-        if ((this.eh != null)) {
+        if ((this.UpdateLicenseLabelCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.eh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.UpdateLicenseLabelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -242,9 +242,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnRemoveLicenseLabelOperationCompleted(object arg) {
-        if ((this.ei != null)) {
+        if ((this.RemoveLicenseLabelCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ei(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.RemoveLicenseLabelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -276,9 +276,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnReloadOperationCompleted(object arg) {
-        if ((this.ej != null)) {
+        if ((this.ReloadCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ej(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ReloadCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -316,9 +316,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnRename_TaskOperationCompleted(object arg) {
-        if ((this.ek != null)) {
+        if ((this.Rename_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ek(this, new Rename_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Rename_TaskCompleted(this, new Rename_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -353,9 +353,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnDestroy_TaskOperationCompleted(object arg) {
-        if ((this.el != null)) {
+        if ((this.Destroy_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.el(this, new Destroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Destroy_TaskCompleted(this, new Destroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -387,9 +387,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnDestroyNetworkOperationCompleted(object arg) {
-        if ((this.em != null)) {
+        if ((this.DestroyNetworkCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.em(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DestroyNetworkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -433,9 +433,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnValidateHostOperationCompleted(object arg) {
-        if ((this.en != null)) {
+        if ((this.ValidateHostCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.en(this, new ValidateHostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ValidateHostCompleted(this, new ValidateHostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -476,9 +476,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnParseDescriptorOperationCompleted(object arg) {
-        if ((this.eo != null)) {
+        if ((this.ParseDescriptorCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.eo(this, new ParseDescriptorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ParseDescriptorCompleted(this, new ParseDescriptorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -525,9 +525,9 @@ public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClient
     }
 
     private void OnCreateImportSpecOperationCompleted(object arg) {
-        if ((this.ep != null)) {
+        if ((this.CreateImportSpecCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ep(this, new CreateImportSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.CreateImportSpecCompleted(this, new CreateImportSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 

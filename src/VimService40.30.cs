@@ -1,10 +1,5 @@
 namespace VimService40 {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimService40.XmlSerializers")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim25")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
         /// <remarks/>
@@ -606,6 +601,13 @@ namespace VimService40 {
             }
             this.InvokeAsync("ResetFirmwareToFactoryDefaults", new object[] {
                         _this}, this.ResetFirmwareToFactoryDefaultsOperationCompleted, userState);
+        }
+        
+        private void OnResetFirmwareToFactoryDefaultsOperationCompleted(object arg) {
+            if ((this.ResetFirmwareToFactoryDefaultsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ResetFirmwareToFactoryDefaultsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

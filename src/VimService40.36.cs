@@ -2,39 +2,7 @@ namespace VimService40 {
     #pragma warning disable 1591
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimService40.XmlSerializers")]
     public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback QueryNetConfigOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SelectVnicForNicTypeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeselectVnicForNicTypeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback QueryOptionsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateOptionsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CheckCompliance_TaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback QueryComplianceStatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ClearComplianceStatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback QueryExpressionMetadataOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DestroyProfileOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AssociateProfileOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DissociateProfileOperationCompleted;
-
-        private System.Threading.SendOrPostCallback CheckProfileCompliance_TaskOperationCompleted;
-
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]

@@ -43,9 +43,9 @@ namespace VimService40 {
         }
         
         private void OnCreateListViewOperationCompleted(object arg) {
-            if ((this.rg != null)) {
+            if ((this.CreateListViewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rg(this, new CreateListViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateListViewCompleted(this, new CreateListViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -83,9 +83,9 @@ namespace VimService40 {
         }
         
         private void OnCreateListViewFromViewOperationCompleted(object arg) {
-            if ((this.rh != null)) {
+            if ((this.CreateListViewFromViewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rh(this, new CreateListViewFromViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateListViewFromViewCompleted(this, new CreateListViewFromViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,9 +129,9 @@ namespace VimService40 {
         }
         
         private void OnRevertToSnapshot_TaskOperationCompleted(object arg) {
-            if ((this.ri != null)) {
+            if ((this.RevertToSnapshot_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ri(this, new RevertToSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RevertToSnapshot_TaskCompleted(this, new RevertToSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,9 +169,9 @@ namespace VimService40 {
         }
         
         private void OnRemoveSnapshot_TaskOperationCompleted(object arg) {
-            if ((this.rj != null)) {
+            if ((this.RemoveSnapshot_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rj(this, new RemoveSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveSnapshot_TaskCompleted(this, new RemoveSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace VimService40 {
         }
         
         private void OnRenameSnapshotOperationCompleted(object arg) {
-            if ((this.rk != null)) {
+            if ((this.RenameSnapshotCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RenameSnapshotCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,9 +258,9 @@ namespace VimService40 {
         }
         
         private void OnCheckCompatibility_TaskOperationCompleted(object arg) {
-            if ((this.rl != null)) {
+            if ((this.CheckCompatibility_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rl(this, new CheckCompatibility_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckCompatibility_TaskCompleted(this, new CheckCompatibility_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace VimService40 {
         }
         
         private void OnQueryVMotionCompatibilityEx_TaskOperationCompleted(object arg) {
-            if ((this.rm != null)) {
+            if ((this.QueryVMotionCompatibilityEx_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rm(this, new QueryVMotionCompatibilityEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVMotionCompatibilityEx_TaskCompleted(this, new QueryVMotionCompatibilityEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace VimService40 {
         }
         
         private void OnCheckMigrate_TaskOperationCompleted(object arg) {
-            if ((this.rn != null)) {
+            if ((this.CheckMigrate_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rn(this, new CheckMigrate_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckMigrate_TaskCompleted(this, new CheckMigrate_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -402,9 +402,9 @@ namespace VimService40 {
         }
         
         private void OnCheckRelocate_TaskOperationCompleted(object arg) {
-            if ((this.ro != null)) {
+            if ((this.CheckRelocate_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ro(this, new CheckRelocate_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckRelocate_TaskCompleted(this, new CheckRelocate_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,6 +498,215 @@ namespace VimService40 {
         }
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AboutInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlarmSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlarmState))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ApplyProfile))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ArrayUpdateSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutoStartDefaults))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutoStartPowerInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDasAdvancedRuntimeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDasConfigInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDasHostInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDrsConfigInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterHostRecommendation))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ComplianceResult))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ComputeResourceConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ConfigTarget))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomFieldDef))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomFieldValue))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSpecInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSpecItem))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DVPortConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DVPortgroupConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DVSCapability))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DVSConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DVSCreateSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DVSManagerDvsConfigTarget))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatabaseSizeEstimate))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatabaseSizeParam))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatastoreSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Description))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiagnosticManagerLogDescriptor))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiagnosticManagerLogHeader))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiskChangeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DistributedVirtualPort))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DistributedVirtualPortgroupInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DistributedVirtualSwitchHostProductSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DistributedVirtualSwitchInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DistributedVirtualSwitchPortCriteria))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DistributedVirtualSwitchProductSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Event))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EventArgDesc))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EventFilterSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Extension))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FileInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HealthSystemRuntime))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostAccountSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostAutoStartManagerConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostBootDeviceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostCapability))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConfigManager))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConfigSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConnectInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConnectInfoNetworkInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConnectSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreBrowserSearchResults))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreBrowserSearchSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreConnectInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDateTimeConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDateTimeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDateTimeSystemTimeZone))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDevice))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiagnosticPartition))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiagnosticPartitionCreateDescription))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiagnosticPartitionCreateOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiagnosticPartitionCreateSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDigestInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskDimensionsChs))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskMappingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskMappingPartitionOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionBlockRange))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionLayout))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDnsConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFileSystemVolume))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFirewallDefaultPolicy))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFlagInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostHardwareElementInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostHardwareStatusInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostHardwareSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaAuthenticationProperties))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaDigestProperties))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaDiscoveryProperties))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaIPProperties))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaSendTarget))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaStaticTarget))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaTargetSet))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostIpConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostIpRouteConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostIpRouteOp))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostIpRouteTableConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostIpmiInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostLicenseConnectInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostListSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostListSummaryQuickStats))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostMultipathInfoLogicalUnitPolicy))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNasVolumeSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNetworkConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNetworkConfigResult))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNtpConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNumericSensorInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPatchManagerLocator))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPatchManagerPatchManagerOperationSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPathSelectionPolicyOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPciPassthruConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPortGroupSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostProfileManagerConfigTaskList))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostRuntimeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostScsiDiskPartition))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostServiceTicket))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostSnmpConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostSslThumbprintInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostStorageArrayTypePolicyOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostStorageOperationalInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostSystemHealthInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostSystemIdentificationInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostSystemResourceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostUnresolvedVmfsResignatureSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostUnresolvedVmfsResolutionResult))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostUnresolvedVmfsResolutionSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostUnresolvedVmfsVolume))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVMotionCompatibility))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualNicSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualSwitchSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVmfsSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImportSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InventoryDescription))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IpPool))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(KernelModuleInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(KernelModuleSectionInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(KeyAnyValue))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(KeyValue))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseAssignmentManagerLicenseAssignment))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseAvailabilityInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseFeatureInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseManagerEvaluationInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseManagerLicenseInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseSource))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseUsageInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LocalizableMessage))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LocalizedMethodFault))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetworkSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectContent))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectUpdate))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OptionValue))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfCreateDescriptorParams))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfCreateDescriptorResult))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfCreateImportSpecResult))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfManagerCommonParams))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfParseDescriptorResult))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfValidateHostResult))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfCompositeMetric))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfCounterInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfEntityMetricBase))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfInterval))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfMetricId))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfProviderSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfQuerySpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerformanceStatisticsDescription))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Permission))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNicHintInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNicLinkInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PrivilegePolicyDef))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductComponentInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileCreateSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileDeferredPolicyOptionParameter))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileExecuteResult))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileExpressionMetadata))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileMetadata))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileParameterMetadata))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfilePolicyMetadata))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertyChange))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertyFilterSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertyFilterUpdate))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertySpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceAllocationInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScheduledTaskSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SelectionSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceContent))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SessionManagerLocalTicket))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SharesInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskFilterSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UpdateSet))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserSearchResult))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserSession))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VAppCloneSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VAppEntityConfigInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDevice))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineCloneSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigOptionDescriptor))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineDisplayTopology))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineMemoryReservationSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineMksTicket))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineRelocateSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineRelocateSpecDiskLocator))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualNicManagerNetConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmfsDatastoreOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmfsDatastoreSpec))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -11,7 +11,6 @@ namespace VimService40 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimService40.XmlSerializers")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private System.Threading.SendOrPostCallback DestroyPropertyFilterOperationCompleted;

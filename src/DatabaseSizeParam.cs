@@ -1,0 +1,37 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class DatabaseSizeParam : DynamicData {
+        
+        private InventoryDescription inventoryDescField;
+        
+        private PerformanceStatisticsDescription perfStatsDescField;
+        
+        public InventoryDescription inventoryDesc {
+            get {
+                return this.inventoryDescField;
+            }
+            set {
+                this.inventoryDescField = value;
+            }
+        }
+        
+        public PerformanceStatisticsDescription perfStatsDesc {
+            get {
+                return this.perfStatsDescField;
+            }
+            set {
+                this.perfStatsDescField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class DistributedVirtualSwitchHostProductSpec : DynamicData {
+        
+        private string productLineIdField;
+        
+        private string versionField;
+        
+        public string productLineId {
+            get {
+                return this.productLineIdField;
+            }
+            set {
+                this.productLineIdField = value;
+            }
+        }
+        
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostInternetScsiHbaParamValue : OptionValue {
+        
+        private bool isInheritedField;
+        
+        private bool isInheritedFieldSpecified;
+        
+        public bool isInherited {
+            get {
+                return this.isInheritedField;
+            }
+            set {
+                this.isInheritedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isInheritedSpecified {
+            get {
+                return this.isInheritedFieldSpecified;
+            }
+            set {
+                this.isInheritedFieldSpecified = value;
+            }
+        }
+    }
+}

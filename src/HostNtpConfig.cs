@@ -1,0 +1,27 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostNtpConfig : DynamicData {
+        
+        private string[] serverField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("server")]
+        public string[] server {
+            get {
+                return this.serverField;
+            }
+            set {
+                this.serverField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostServiceTicket : DynamicData {
+        
+        private string hostField;
+        
+        private int portField;
+        
+        private bool portFieldSpecified;
+        
+        private string sslThumbprintField;
+        
+        private string serviceField;
+        
+        private string serviceVersionField;
+        
+        private string sessionIdField;
+        
+        public string host {
+            get {
+                return this.hostField;
+            }
+            set {
+                this.hostField = value;
+            }
+        }
+        
+        public int port {
+            get {
+                return this.portField;
+            }
+            set {
+                this.portField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool portSpecified {
+            get {
+                return this.portFieldSpecified;
+            }
+            set {
+                this.portFieldSpecified = value;
+            }
+        }
+        
+        public string sslThumbprint {
+            get {
+                return this.sslThumbprintField;
+            }
+            set {
+                this.sslThumbprintField = value;
+            }
+        }
+        
+        public string service {
+            get {
+                return this.serviceField;
+            }
+            set {
+                this.serviceField = value;
+            }
+        }
+        
+        public string serviceVersion {
+            get {
+                return this.serviceVersionField;
+            }
+            set {
+                this.serviceVersionField = value;
+            }
+        }
+        
+        public string sessionId {
+            get {
+                return this.sessionIdField;
+            }
+            set {
+                this.sessionIdField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostSystemResourceInfo : DynamicData {
+        
+        private string keyField;
+        
+        private ResourceConfigSpec configField;
+        
+        private HostSystemResourceInfo[] childField;
+        
+        public string key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        public ResourceConfigSpec config {
+            get {
+                return this.configField;
+            }
+            set {
+                this.configField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("child")]
+        public HostSystemResourceInfo[] child {
+            get {
+                return this.childField;
+            }
+            set {
+                this.childField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostVMotionCompatibility : DynamicData {
+        
+        private ManagedObjectReference hostField;
+        
+        private string[] compatibilityField;
+        
+        public ManagedObjectReference host {
+            get {
+                return this.hostField;
+            }
+            set {
+                this.hostField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("compatibility")]
+        public string[] compatibility {
+            get {
+                return this.compatibilityField;
+            }
+            set {
+                this.compatibilityField = value;
+            }
+        }
+    }
+}

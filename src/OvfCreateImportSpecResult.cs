@@ -1,0 +1,50 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class OvfCreateImportSpecResult : DynamicData {
+        
+        private ImportSpec importSpecField;
+        
+        private LocalizedMethodFault[] warningField;
+        
+        private LocalizedMethodFault[] errorField;
+        
+        public ImportSpec importSpec {
+            get {
+                return this.importSpecField;
+            }
+            set {
+                this.importSpecField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("warning")]
+        public LocalizedMethodFault[] warning {
+            get {
+                return this.warningField;
+            }
+            set {
+                this.warningField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("error")]
+        public LocalizedMethodFault[] error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class PerfMetricId : DynamicData {
+        
+        private int counterIdField;
+        
+        private string instanceField;
+        
+        public int counterId {
+            get {
+                return this.counterIdField;
+            }
+            set {
+                this.counterIdField = value;
+            }
+        }
+        
+        public string instance {
+            get {
+                return this.instanceField;
+            }
+            set {
+                this.instanceField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class PerformanceStatisticsDescription : DynamicData {
+        
+        private PerfInterval[] intervalsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("intervals")]
+        public PerfInterval[] intervals {
+            get {
+                return this.intervalsField;
+            }
+            set {
+                this.intervalsField = value;
+            }
+        }
+    }
+}

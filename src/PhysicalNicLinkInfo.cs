@@ -1,0 +1,37 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace VimService40 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class PhysicalNicLinkInfo : DynamicData {
+        
+        private int speedMbField;
+        
+        private bool duplexField;
+        
+        public int speedMb {
+            get {
+                return this.speedMbField;
+            }
+            set {
+                this.speedMbField = value;
+            }
+        }
+        
+        public bool duplex {
+            get {
+                return this.duplexField;
+            }
+            set {
+                this.duplexField = value;
+            }
+        }
+    }
+}
