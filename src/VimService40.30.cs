@@ -609,5 +609,131 @@ namespace VimService40 {
                 this.ResetFirmwareToFactoryDefaultsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public string BackupFirmwareConfiguration(ManagedObjectReference _this) {
+            object[] results = this.Invoke("BackupFirmwareConfiguration", new object[] {
+                        _this});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginBackupFirmwareConfiguration(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("BackupFirmwareConfiguration", new object[] {
+                        _this}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public string EndBackupFirmwareConfiguration(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void BackupFirmwareConfigurationAsync(ManagedObjectReference _this) {
+            this.BackupFirmwareConfigurationAsync(_this, null);
+        }
+        
+        /// <remarks/>
+        public void BackupFirmwareConfigurationAsync(ManagedObjectReference _this, object userState) {
+            if ((this.BackupFirmwareConfigurationOperationCompleted == null)) {
+                this.BackupFirmwareConfigurationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnBackupFirmwareConfigurationOperationCompleted);
+            }
+            this.InvokeAsync("BackupFirmwareConfiguration", new object[] {
+                        _this}, this.BackupFirmwareConfigurationOperationCompleted, userState);
+        }
+        
+        private void OnBackupFirmwareConfigurationOperationCompleted(object arg) {
+            if ((this.BackupFirmwareConfigurationCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.BackupFirmwareConfigurationCompleted(this, new BackupFirmwareConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public string QueryFirmwareConfigUploadURL(ManagedObjectReference _this) {
+            object[] results = this.Invoke("QueryFirmwareConfigUploadURL", new object[] {
+                        _this});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginQueryFirmwareConfigUploadURL(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("QueryFirmwareConfigUploadURL", new object[] {
+                        _this}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public string EndQueryFirmwareConfigUploadURL(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void QueryFirmwareConfigUploadURLAsync(ManagedObjectReference _this) {
+            this.QueryFirmwareConfigUploadURLAsync(_this, null);
+        }
+        
+        /// <remarks/>
+        public void QueryFirmwareConfigUploadURLAsync(ManagedObjectReference _this, object userState) {
+            if ((this.QueryFirmwareConfigUploadURLOperationCompleted == null)) {
+                this.QueryFirmwareConfigUploadURLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnQueryFirmwareConfigUploadURLOperationCompleted);
+            }
+            this.InvokeAsync("QueryFirmwareConfigUploadURL", new object[] {
+                        _this}, this.QueryFirmwareConfigUploadURLOperationCompleted, userState);
+        }
+        
+        private void OnQueryFirmwareConfigUploadURLOperationCompleted(object arg) {
+            if ((this.QueryFirmwareConfigUploadURLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.QueryFirmwareConfigUploadURLCompleted(this, new QueryFirmwareConfigUploadURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void RestoreFirmwareConfiguration(ManagedObjectReference _this, bool force) {
+            this.Invoke("RestoreFirmwareConfiguration", new object[] {
+                        _this,
+                        force});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginRestoreFirmwareConfiguration(ManagedObjectReference _this, bool force, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("RestoreFirmwareConfiguration", new object[] {
+                        _this,
+                        force}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndRestoreFirmwareConfiguration(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        public void RestoreFirmwareConfigurationAsync(ManagedObjectReference _this, bool force) {
+            this.RestoreFirmwareConfigurationAsync(_this, force, null);
+        }
+        
+        /// <remarks/>
+        public void RestoreFirmwareConfigurationAsync(ManagedObjectReference _this, bool force, object userState) {
+            if ((this.RestoreFirmwareConfigurationOperationCompleted == null)) {
+                this.RestoreFirmwareConfigurationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRestoreFirmwareConfigurationOperationCompleted);
+            }
+            this.InvokeAsync("RestoreFirmwareConfiguration", new object[] {
+                        _this,
+                        force}, this.RestoreFirmwareConfigurationOperationCompleted, userState);
+        }
+        
+        private void OnRestoreFirmwareConfigurationOperationCompleted(object arg) {
+            if ((this.RestoreFirmwareConfigurationCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RestoreFirmwareConfigurationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -6,6 +6,449 @@ using System.Xml.Serialization;
 
 namespace VimService40 {
     public partial class VimService40 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void RefreshHealthStatusSystem(ManagedObjectReference _this) {
+            this.Invoke("RefreshHealthStatusSystem", new object[] {
+                        _this});
+        }
+        
+        public System.IAsyncResult BeginRefreshHealthStatusSystem(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("RefreshHealthStatusSystem", new object[] {
+                        _this}, callback, asyncState);
+        }
+        
+        public void EndRefreshHealthStatusSystem(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void RefreshHealthStatusSystemAsync(ManagedObjectReference _this) {
+            this.RefreshHealthStatusSystemAsync(_this, null);
+        }
+        
+        public void RefreshHealthStatusSystemAsync(ManagedObjectReference _this, object userState) {
+            if ((this.RefreshHealthStatusSystemOperationCompleted == null)) {
+                this.RefreshHealthStatusSystemOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRefreshHealthStatusSystemOperationCompleted);
+            }
+            this.InvokeAsync("RefreshHealthStatusSystem", new object[] {
+                        _this}, this.RefreshHealthStatusSystemOperationCompleted, userState);
+        }
+        
+        private void OnRefreshHealthStatusSystemOperationCompleted(object arg) {
+            if ((this.RefreshHealthStatusSystemCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RefreshHealthStatusSystemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void ResetSystemHealthInfo(ManagedObjectReference _this) {
+            this.Invoke("ResetSystemHealthInfo", new object[] {
+                        _this});
+        }
+        
+        public System.IAsyncResult BeginResetSystemHealthInfo(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("ResetSystemHealthInfo", new object[] {
+                        _this}, callback, asyncState);
+        }
+        
+        public void EndResetSystemHealthInfo(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void ResetSystemHealthInfoAsync(ManagedObjectReference _this) {
+            this.ResetSystemHealthInfoAsync(_this, null);
+        }
+        
+        public void ResetSystemHealthInfoAsync(ManagedObjectReference _this, object userState) {
+            if ((this.ResetSystemHealthInfoOperationCompleted == null)) {
+                this.ResetSystemHealthInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnResetSystemHealthInfoOperationCompleted);
+            }
+            this.InvokeAsync("ResetSystemHealthInfo", new object[] {
+                        _this}, this.ResetSystemHealthInfoOperationCompleted, userState);
+        }
+        
+        private void OnResetSystemHealthInfoOperationCompleted(object arg) {
+            if ((this.ResetSystemHealthInfoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ResetSystemHealthInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public KernelModuleInfo[] QueryModules(ManagedObjectReference _this) {
+            object[] results = this.Invoke("QueryModules", new object[] {
+                        _this});
+            return ((KernelModuleInfo[])(results[0]));
+        }
+        
+        public System.IAsyncResult BeginQueryModules(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("QueryModules", new object[] {
+                        _this}, callback, asyncState);
+        }
+        
+        public KernelModuleInfo[] EndQueryModules(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((KernelModuleInfo[])(results[0]));
+        }
+        
+        public void QueryModulesAsync(ManagedObjectReference _this) {
+            this.QueryModulesAsync(_this, null);
+        }
+        
+        public void QueryModulesAsync(ManagedObjectReference _this, object userState) {
+            if ((this.QueryModulesOperationCompleted == null)) {
+                this.QueryModulesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnQueryModulesOperationCompleted);
+            }
+            this.InvokeAsync("QueryModules", new object[] {
+                        _this}, this.QueryModulesOperationCompleted, userState);
+        }
+        
+        private void OnQueryModulesOperationCompleted(object arg) {
+            if ((this.QueryModulesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.QueryModulesCompleted(this, new QueryModulesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpdateModuleOptionString(ManagedObjectReference _this, string name, string options) {
+            this.Invoke("UpdateModuleOptionString", new object[] {
+                        _this,
+                        name,
+                        options});
+        }
+        
+        public System.IAsyncResult BeginUpdateModuleOptionString(ManagedObjectReference _this, string name, string options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UpdateModuleOptionString", new object[] {
+                        _this,
+                        name,
+                        options}, callback, asyncState);
+        }
+        
+        public void EndUpdateModuleOptionString(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void UpdateModuleOptionStringAsync(ManagedObjectReference _this, string name, string options) {
+            this.UpdateModuleOptionStringAsync(_this, name, options, null);
+        }
+        
+        public void UpdateModuleOptionStringAsync(ManagedObjectReference _this, string name, string options, object userState) {
+            if ((this.UpdateModuleOptionStringOperationCompleted == null)) {
+                this.UpdateModuleOptionStringOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateModuleOptionStringOperationCompleted);
+            }
+            this.InvokeAsync("UpdateModuleOptionString", new object[] {
+                        _this,
+                        name,
+                        options}, this.UpdateModuleOptionStringOperationCompleted, userState);
+        }
+        
+        private void OnUpdateModuleOptionStringOperationCompleted(object arg) {
+            if ((this.UpdateModuleOptionStringCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateModuleOptionStringCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public string QueryConfiguredModuleOptionString(ManagedObjectReference _this, string name) {
+            object[] results = this.Invoke("QueryConfiguredModuleOptionString", new object[] {
+                        _this,
+                        name});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginQueryConfiguredModuleOptionString(ManagedObjectReference _this, string name, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("QueryConfiguredModuleOptionString", new object[] {
+                        _this,
+                        name}, callback, asyncState);
+        }
+        
+        public string EndQueryConfiguredModuleOptionString(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void QueryConfiguredModuleOptionStringAsync(ManagedObjectReference _this, string name) {
+            this.QueryConfiguredModuleOptionStringAsync(_this, name, null);
+        }
+        
+        public void QueryConfiguredModuleOptionStringAsync(ManagedObjectReference _this, string name, object userState) {
+            if ((this.QueryConfiguredModuleOptionStringOperationCompleted == null)) {
+                this.QueryConfiguredModuleOptionStringOperationCompleted = new System.Threading.SendOrPostCallback(this.OnQueryConfiguredModuleOptionStringOperationCompleted);
+            }
+            this.InvokeAsync("QueryConfiguredModuleOptionString", new object[] {
+                        _this,
+                        name}, this.QueryConfiguredModuleOptionStringOperationCompleted, userState);
+        }
+        
+        private void OnQueryConfiguredModuleOptionStringOperationCompleted(object arg) {
+            if ((this.QueryConfiguredModuleOptionStringCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.QueryConfiguredModuleOptionStringCompleted(this, new QueryConfiguredModuleOptionStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void CreateUser(ManagedObjectReference _this, HostAccountSpec user) {
+            this.Invoke("CreateUser", new object[] {
+                        _this,
+                        user});
+        }
+        
+        public System.IAsyncResult BeginCreateUser(ManagedObjectReference _this, HostAccountSpec user, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CreateUser", new object[] {
+                        _this,
+                        user}, callback, asyncState);
+        }
+        
+        public void EndCreateUser(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void CreateUserAsync(ManagedObjectReference _this, HostAccountSpec user) {
+            this.CreateUserAsync(_this, user, null);
+        }
+        
+        public void CreateUserAsync(ManagedObjectReference _this, HostAccountSpec user, object userState) {
+            if ((this.CreateUserOperationCompleted == null)) {
+                this.CreateUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateUserOperationCompleted);
+            }
+            this.InvokeAsync("CreateUser", new object[] {
+                        _this,
+                        user}, this.CreateUserOperationCompleted, userState);
+        }
+        
+        private void OnCreateUserOperationCompleted(object arg) {
+            if ((this.CreateUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpdateUser(ManagedObjectReference _this, HostAccountSpec user) {
+            this.Invoke("UpdateUser", new object[] {
+                        _this,
+                        user});
+        }
+        
+        public System.IAsyncResult BeginUpdateUser(ManagedObjectReference _this, HostAccountSpec user, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UpdateUser", new object[] {
+                        _this,
+                        user}, callback, asyncState);
+        }
+        
+        public void EndUpdateUser(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void UpdateUserAsync(ManagedObjectReference _this, HostAccountSpec user) {
+            this.UpdateUserAsync(_this, user, null);
+        }
+        
+        public void UpdateUserAsync(ManagedObjectReference _this, HostAccountSpec user, object userState) {
+            if ((this.UpdateUserOperationCompleted == null)) {
+                this.UpdateUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateUserOperationCompleted);
+            }
+            this.InvokeAsync("UpdateUser", new object[] {
+                        _this,
+                        user}, this.UpdateUserOperationCompleted, userState);
+        }
+        
+        private void OnUpdateUserOperationCompleted(object arg) {
+            if ((this.UpdateUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void CreateGroup(ManagedObjectReference _this, HostAccountSpec group) {
+            this.Invoke("CreateGroup", new object[] {
+                        _this,
+                        group});
+        }
+        
+        public System.IAsyncResult BeginCreateGroup(ManagedObjectReference _this, HostAccountSpec group, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CreateGroup", new object[] {
+                        _this,
+                        group}, callback, asyncState);
+        }
+        
+        public void EndCreateGroup(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void CreateGroupAsync(ManagedObjectReference _this, HostAccountSpec group) {
+            this.CreateGroupAsync(_this, group, null);
+        }
+        
+        public void CreateGroupAsync(ManagedObjectReference _this, HostAccountSpec group, object userState) {
+            if ((this.CreateGroupOperationCompleted == null)) {
+                this.CreateGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateGroupOperationCompleted);
+            }
+            this.InvokeAsync("CreateGroup", new object[] {
+                        _this,
+                        group}, this.CreateGroupOperationCompleted, userState);
+        }
+        
+        private void OnCreateGroupOperationCompleted(object arg) {
+            if ((this.CreateGroupCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void RemoveUser(ManagedObjectReference _this, string userName) {
+            this.Invoke("RemoveUser", new object[] {
+                        _this,
+                        userName});
+        }
+        
+        public System.IAsyncResult BeginRemoveUser(ManagedObjectReference _this, string userName, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("RemoveUser", new object[] {
+                        _this,
+                        userName}, callback, asyncState);
+        }
+        
+        public void EndRemoveUser(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void RemoveUserAsync(ManagedObjectReference _this, string userName) {
+            this.RemoveUserAsync(_this, userName, null);
+        }
+        
+        public void RemoveUserAsync(ManagedObjectReference _this, string userName, object userState) {
+            if ((this.RemoveUserOperationCompleted == null)) {
+                this.RemoveUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRemoveUserOperationCompleted);
+            }
+            this.InvokeAsync("RemoveUser", new object[] {
+                        _this,
+                        userName}, this.RemoveUserOperationCompleted, userState);
+        }
+        
+        private void OnRemoveUserOperationCompleted(object arg) {
+            if ((this.RemoveUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RemoveUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void RemoveGroup(ManagedObjectReference _this, string groupName) {
+            this.Invoke("RemoveGroup", new object[] {
+                        _this,
+                        groupName});
+        }
+        
+        public System.IAsyncResult BeginRemoveGroup(ManagedObjectReference _this, string groupName, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("RemoveGroup", new object[] {
+                        _this,
+                        groupName}, callback, asyncState);
+        }
+        
+        public void EndRemoveGroup(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void RemoveGroupAsync(ManagedObjectReference _this, string groupName) {
+            this.RemoveGroupAsync(_this, groupName, null);
+        }
+        
+        public void RemoveGroupAsync(ManagedObjectReference _this, string groupName, object userState) {
+            if ((this.RemoveGroupOperationCompleted == null)) {
+                this.RemoveGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRemoveGroupOperationCompleted);
+            }
+            this.InvokeAsync("RemoveGroup", new object[] {
+                        _this,
+                        groupName}, this.RemoveGroupOperationCompleted, userState);
+        }
+        
+        private void OnRemoveGroupOperationCompleted(object arg) {
+            if ((this.RemoveGroupCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RemoveGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void AssignUserToGroup(ManagedObjectReference _this, string user, string group) {
+            this.Invoke("AssignUserToGroup", new object[] {
+                        _this,
+                        user,
+                        group});
+        }
+        
+        public System.IAsyncResult BeginAssignUserToGroup(ManagedObjectReference _this, string user, string group, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AssignUserToGroup", new object[] {
+                        _this,
+                        user,
+                        group}, callback, asyncState);
+        }
+        
+        public void EndAssignUserToGroup(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void AssignUserToGroupAsync(ManagedObjectReference _this, string user, string group) {
+            this.AssignUserToGroupAsync(_this, user, group, null);
+        }
+        
+        public void AssignUserToGroupAsync(ManagedObjectReference _this, string user, string group, object userState) {
+            if ((this.AssignUserToGroupOperationCompleted == null)) {
+                this.AssignUserToGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAssignUserToGroupOperationCompleted);
+            }
+            this.InvokeAsync("AssignUserToGroup", new object[] {
+                        _this,
+                        user,
+                        group}, this.AssignUserToGroupOperationCompleted, userState);
+        }
+        
+        private void OnAssignUserToGroupOperationCompleted(object arg) {
+            if ((this.AssignUserToGroupCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AssignUserToGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UnassignUserFromGroup(ManagedObjectReference _this, string user, string group) {
+            this.Invoke("UnassignUserFromGroup", new object[] {
+                        _this,
+                        user,
+                        group});
+        }
+        
+        public System.IAsyncResult BeginUnassignUserFromGroup(ManagedObjectReference _this, string user, string group, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UnassignUserFromGroup", new object[] {
+                        _this,
+                        user,
+                        group}, callback, asyncState);
+        }
+        
+        public void EndUnassignUserFromGroup(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void UnassignUserFromGroupAsync(ManagedObjectReference _this, string user, string group) {
+            this.UnassignUserFromGroupAsync(_this, user, group, null);
+        }
+        
+        public void UnassignUserFromGroupAsync(ManagedObjectReference _this, string user, string group, object userState) {
+            if ((this.UnassignUserFromGroupOperationCompleted == null)) {
+                this.UnassignUserFromGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUnassignUserFromGroupOperationCompleted);
+            }
+            this.InvokeAsync("UnassignUserFromGroup", new object[] {
+                        _this,
+                        user,
+                        group}, this.UnassignUserFromGroupOperationCompleted, userState);
+        }
+        
         private void OnUnassignUserFromGroupOperationCompleted(object arg) {
             if ((this.UnassignUserFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
