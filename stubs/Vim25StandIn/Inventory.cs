@@ -146,13 +146,13 @@ namespace Vim25StandIn {
             Host["hardware.memorySize"] = 8L << 30;
             Host["hardware.cpuInfo.numCpuCores"] = (short)4;
             Host["runtime.healthSystemRuntime"] = Health("green");
-            Datastore = Add("Datastore", "datastore", "datastore0", DatastoreFolder);
+            for (int i = 0; i < 3; i++)
+                Disks.Add(new HostScsiDisk { canonicalName = "mpx.vmhba1:C0:T" + i + ":L0", uuid = "0200" + i + "000000000000000000", devicePath = "/vmfs/devices/disks/mpx.vmhba1:C0:T" + i + ":L0", lunType = "disk", operationalState = new[] { "ok" } });
+            Datastore = AddDatastore("datastore0", "VMFS", "ds:///vmfs/volumes/datastore0/");
+            Datastore["vmfs.extent"] = Disks[0].canonicalName;
             Network = Add("Network", "network", "VM Network", NetworkFolder);
-            foreach (var e in new[] { Datastore, Network }) {
-                Datacenter.List(e == Datastore ? "datastore" : "network").Add(e.Ref);
-                Host.List(e == Datastore ? "datastore" : "network").Add(e.Ref);
-            }
-            Files[Datastore.Name] = new List<string>();
+            Datacenter.List("network").Add(Network.Ref);
+            Host.List("network").Add(Network.Ref);
             AddVm("VM0", VirtualMachinePowerState.poweredOff, "10.0.0.10");
             AddVm("VM1", VirtualMachinePowerState.poweredOn, "10.0.0.11");
             Files[Datastore.Name].Add("iso/guest-tools.iso");
@@ -177,6 +177,7 @@ namespace Vim25StandIn {
             vm["guest.ipAddress"] = ip;
             vm["guest.hostName"] = name.ToLowerInvariant() + ".standin.local";
             vm.List("datastore").Add(datastore.Ref);
+            datastore.List("vm").Add(vm.Ref);
             Files[datastore.Name].Add(name + "/" + name + ".vmx");
             Files[datastore.Name].Add(name + "/" + name + ".vmdk");
             return vm;
