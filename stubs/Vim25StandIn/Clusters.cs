@@ -10,9 +10,13 @@ namespace Vim25StandIn {
             foreach (var p in new[] { "runtime.connectionState", "runtime.powerState", "runtime.inMaintenanceMode", "hardware.memorySize", "hardware.cpuInfo.numCpuCores", "runtime.healthSystemRuntime" })
                 host[p] = Host[p];
             var config = new HostConfigManager();
-            for (int i = 0; i < hostSystems.GetLength(0); i++)
-                typeof(HostConfigManager).GetProperty(hostSystems[i, 0]).SetValue(config, Add(hostSystems[i, 1], hostSystems[i, 0]).Ref);
+            for (int i = 0; i < hostSystems.GetLength(0); i++) {
+                var m = Add(hostSystems[i, 1], hostSystems[i, 0]);
+                m["host"] = host.Ref;
+                typeof(HostConfigManager).GetProperty(hostSystems[i, 0]).SetValue(config, m.Ref);
+            }
             host["configManager"] = config;
+            SeedHost(host);
             return host;
         }
 

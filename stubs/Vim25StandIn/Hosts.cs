@@ -80,5 +80,53 @@ namespace Vim25StandIn {
                 capacity = 100L << 30, freeSpace = 60L << 30, accessible = true, type = (string)datastore["summary.type"] ?? "VMFS",
             };
         }
+    
+        void SeedHost(Mo host) {
+            host["config.sslThumbprintInfo"] = new HostSslThumbprintInfo { principal = "vpxuser", sslThumbprints = new[] { "00:11:22" } };
+            var c = (HostConfigManager)host["configManager"];
+            SeedHostServices(Find(c.serviceSystem), Find(c.firewallSystem), Find(c.advancedOption));
+            SeedHostSettings(Find(c.dateTimeSystem), Find(c.bootDeviceSystem));
+        }
+
+        // The host that a host system object (its network system, firewall, ...) belongs to.
+        Mo HostOf(ManagedObjectReference system) {
+            return Find((ManagedObjectReference)Find(system)["host"]);
+        }
+
+        public HostConnectInfo QueryHostConnectionInfo(ManagedObjectReference _this) {
+            return ConnectInfo(Find(_this));
+        }
+
+        ManagedObjectReference HostState(ManagedObjectReference host, string op, string path, object from, object to) {
+            var h = Find(host);
+            return RunTask(host, op, () => {
+                if (!Equals(h[path], from)) throw new VimFault("InvalidState", h.Name + " is not in the state for " + op + " (" + path + " is " + h[path] + ").");
+                h[path] = to;
+                return null;
+            });
+        }
+
+        public ManagedObjectReference EnterMaintenanceMode_Task(ManagedObjectReference _this, int timeout, bool evacuatePoweredOffVms, bool evacuatePoweredOffVmsSpecified) {
+            return HostState(_this, "EnterMaintenanceMode_Task", "runtime.inMaintenanceMode", false, true);
+        }
+
+        public ManagedObjectReference ExitMaintenanceMode_Task(ManagedObjectReference _this, int timeout) {
+            return HostState(_this, "ExitMaintenanceMode_Task", "runtime.inMaintenanceMode", true, false);
+        }
+
+        public ManagedObjectReference DisconnectHost_Task(ManagedObjectReference _this) {
+            return HostState(_this, "DisconnectHost_Task", "runtime.connectionState", HostSystemConnectionState.connected, HostSystemConnectionState.disconnected);
+        }
+
+        public ManagedObjectReference ReconnectHost_Task(ManagedObjectReference _this, HostConnectSpec cnxSpec) {
+            return HostState(_this, "ReconnectHost_Task", "runtime.connectionState", HostSystemConnectionState.disconnected, HostSystemConnectionState.connected);
+        }
+
+        // The stand-in's overhead for a VM, in bytes: 32 MiB, 8 MiB a virtual CPU, 1/64 of its memory and its video RAM.
+        public long QueryMemoryOverhead(ManagedObjectReference _this, long memorySize, int videoRamSize, bool videoRamSizeSpecified, int numVcpus) {
+            Find(_this);
+            if (memorySize <= 0 || numVcpus <= 0) throw new VimFault("InvalidArgument", "memorySize and numVcpus must be positive.");
+            return (32L << 20) + numVcpus * (8L << 20) + memorySize / 64 + (videoRamSizeSpecified ? videoRamSize * 1024L : 0);
+        }
     }
 }

@@ -137,9 +137,11 @@ namespace Vim25StandIn {
             for (int i = 0; i < hostSystems.GetLength(0); i++) {
                 var m = Add(hostSystems[i, 1], hostSystems[i, 0]);
                 typeof(HostConfigManager).GetProperty(hostSystems[i, 0]).SetValue(config, m.Ref);
+                m["host"] = Host.Ref;
                 Managers[hostSystems[i, 0] + "@host"] = m;
             }
             Host["configManager"] = config;
+            SeedHost(Host);
             Host["runtime.connectionState"] = HostSystemConnectionState.connected;
             Host["runtime.powerState"] = HostSystemPowerState.poweredOn;
             Host["runtime.inMaintenanceMode"] = false;
