@@ -132,6 +132,9 @@ namespace Vim25StandIn {
             ComputeResource = Add("ComputeResource", "domain-s", "host0.standin.local", HostFolder);
             Pool = Add("ResourcePool", "resgroup", "Resources", ComputeResource, "resourcePools");
             ComputeResource["resourcePool"] = Pool.Ref;
+            var browser = Add("EnvironmentBrowser", "envbrowser");
+            browser["computeResource"] = ComputeResource.Ref;
+            ComputeResource["environmentBrowser"] = browser.Ref;
             Host = Add("HostSystem", "host", "host0.standin.local", ComputeResource, "host");
             var config = new HostConfigManager();
             for (int i = 0; i < hostSystems.GetLength(0); i++) {
