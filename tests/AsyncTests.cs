@@ -33,7 +33,7 @@ public class AsyncTests : StandInTest {
         Assert.Equal("mem", e18.Result[0].groupInfo.key);
         var e19 = Completed<FindByInventoryPathCompletedEventArgs>(set => { Vim.FindByInventoryPathCompleted += (s, e) => set(e); Vim.FindByInventoryPathAsync(Content.searchIndex, "DC0/vm/renamed", "s19"); });
         Assert.Equal(e13.Result.Value, e19.Result.Value);
-        var net = ((HostConfigManager)Get(Server.Host.Ref, "configManager")).networkSystem;
+        var net = Systems.networkSystem;
         var e32 = Completed<QueryNetworkHintCompletedEventArgs>(set => { Vim.QueryNetworkHintCompleted += (s, e) => set(e); Vim.QueryNetworkHintAsync(net, new[] { "vmnic1" }, "s32"); });
         Assert.Equal("vmnic1", e32.Result[0].device);
         var e38 = Completed<CreateContainerViewCompletedEventArgs>(set => { Vim.CreateContainerViewCompleted += (s, e) => set(e); Vim.CreateContainerViewAsync(Content.viewManager, Content.rootFolder, new[] { "Datacenter" }, true, "s38"); });

@@ -3,10 +3,6 @@ using VimService40;
 using Xunit;
 
 public class HostSystemTests : StandInTest {
-    HostConfigManager Systems {
-        get { return (HostConfigManager)Get(Server.Host.Ref, "configManager"); }
-    }
-
     [Fact]
     public void HostFirmwareHealthModules() {
         var firmware = Systems.firmwareSystem;

@@ -4,10 +4,6 @@ using VimService40;
 using Xunit;
 
 public class HostTests : StandInTest {
-    HostConfigManager Systems {
-        get { return (HostConfigManager)Get(Server.Host.Ref, "configManager"); }
-    }
-
     [Fact]
     public void Clusters() {
         var cluster = Vim.CreateClusterEx(Server.HostFolder.Ref, "Cluster A", new ClusterConfigSpecEx {

@@ -46,6 +46,11 @@ public abstract class StandInTest : IDisposable {
         return content.Single().propSet?.SingleOrDefault()?.val;
     }
 
+    // The host's configuration managers.
+    protected HostConfigManager Systems {
+        get { return (HostConfigManager)Get(Server.Host.Ref, "configManager"); }
+    }
+
     protected TaskInfo Wait(ManagedObjectReference task) {
         Assert.Equal("Task", task.type);
         return (TaskInfo)Get(task, "info");

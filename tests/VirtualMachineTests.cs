@@ -77,7 +77,7 @@ public class VirtualMachineTests : StandInTest {
 
     [Fact]
     public void VmMigration() {
-        var other = Vim.CreateNasDatastore(Server.Host["configManager"] is HostConfigManager c ? c.datastoreSystem : null,
+        var other = Vim.CreateNasDatastore(Systems.datastoreSystem,
             new HostNasVolumeSpec { remoteHost = "nas.standin.local", remotePath = "/export", localPath = "nas0", accessMode = "readWrite" });
         var clone = (ManagedObjectReference)Result(Vim.CloneVM_Task(Vm("VM0"), Server.VmFolder.Ref, "VM0-clone", new VirtualMachineCloneSpec {
             location = new VirtualMachineRelocateSpec { datastore = other }, powerOn = false }));
