@@ -12,10 +12,19 @@ static class Program {
             Console.Error.WriteLine("usage: Example URL USER PASSWORD");
             return 2;
         }
-        var vim = new VimService40.VimService40 { Url = args[0], CookieContainer = new CookieContainer() };
+        try {
+            return Run(args[0], args[1], args[2]);
+        } catch (System.Web.Services.Protocols.SoapException e) {
+            Console.Error.WriteLine("The server answered a fault: " + e.Message);
+            return 1;
+        }
+    }
+
+    static int Run(string url, string user, string password) {
+        var vim = new VimService40.VimService40 { Url = url, CookieContainer = new CookieContainer() };
         var content = vim.RetrieveServiceContent(new ManagedObjectReference { type = "ServiceInstance", Value = "ServiceInstance" });
         Console.WriteLine("Connected to " + content.about.fullName + ", API " + content.about.apiVersion);
-        var session = vim.Login(content.sessionManager, args[1], args[2], null);
+        var session = vim.Login(content.sessionManager, user, password, null);
         Console.WriteLine("Logged in as " + session.userName);
 
         // Every VM under the root folder: folders hold datacenters and folders; datacenters hold a vm folder.
