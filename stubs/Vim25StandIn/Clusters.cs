@@ -5,21 +5,6 @@ using VimService40;
 
 namespace Vim25StandIn {
     public partial class Server {
-        Mo AddHost(string name, Mo computeResource) {
-            var host = Add("HostSystem", "host", name, computeResource, "host");
-            foreach (var p in new[] { "runtime.connectionState", "runtime.powerState", "runtime.inMaintenanceMode", "hardware.memorySize", "hardware.cpuInfo.numCpuCores", "runtime.healthSystemRuntime" })
-                host[p] = Host[p];
-            var config = new HostConfigManager();
-            for (int i = 0; i < hostSystems.GetLength(0); i++) {
-                var m = Add(hostSystems[i, 1], hostSystems[i, 0]);
-                m["host"] = host.Ref;
-                typeof(HostConfigManager).GetProperty(hostSystems[i, 0]).SetValue(config, m.Ref);
-            }
-            host["configManager"] = config;
-            SeedHost(host);
-            return host;
-        }
-
         Mo Connect(HostConnectSpec spec, Mo computeResource) {
             if (string.IsNullOrEmpty(spec.hostName)) throw new VimFault("InvalidArgument", "A host name is required.");
             if (All("HostSystem").Any(h => h.Name == spec.hostName)) throw new VimFault("AlreadyConnected", spec.hostName + " is connected already.");
@@ -70,10 +55,8 @@ namespace Vim25StandIn {
             var h = Find(host);
             return RunTask(_this, "MoveHostInto_Task", () => {
                 var from = Find((ManagedObjectReference)h["parent"]);
-                from.List("host").RemoveAll(r => r.Value == h.Ref.Value);
+                Reparent(h, cluster, "host");
                 if (from.Type == "ComputeResource") Remove(from);
-                cluster.List("host").Add(h.Ref);
-                h["parent"] = cluster.Ref;
                 return null;
             });
         }

@@ -34,8 +34,7 @@ namespace Vim25StandIn {
             var dvs = Find(_this);
             return RunTask(_this, "ReconfigureDvs_Task", () => {
                 if (spec.name != null) {
-                    if (Find((ManagedObjectReference)dvs["parent"]).List("childEntity").Select(Find).Any(c => c != dvs && c.Name == spec.name))
-                        throw new VimFault("DuplicateName", "The name '" + spec.name + "' already exists.");
+                    NameIsFree(Find((ManagedObjectReference)dvs["parent"]), spec.name, self: dvs);
                     dvs["name"] = spec.name;
                 }
                 if (spec.description != null) dvs["config.description"] = spec.description;

@@ -5,8 +5,9 @@ using VimService40;
 
 namespace Vim25StandIn {
     public partial class Server {
-        void NameIsFree(Mo parent, string name, string list = "childEntity") {
-            if (parent.List(list).Select(Find).Any(c => c.Name == name))
+        // Faults DuplicateName where another entity than self under parent's list path has name.
+        void NameIsFree(Mo parent, string name, string list = "childEntity", Mo self = null) {
+            if (parent.List(list).Select(Find).Any(c => c != self && c.Name == name))
                 throw new VimFault("DuplicateName", "The name '" + name + "' already exists.");
         }
 
@@ -29,8 +30,7 @@ namespace Vim25StandIn {
             var o = Find(_this);
             return RunTask(_this, "Rename_Task", () => {
                 var parent = o["parent"] as ManagedObjectReference;
-                if (parent != null && Find(parent).List("childEntity").Select(Find).Any(c => c != o && c.Name == newName))
-                    throw new VimFault("DuplicateName", "The name '" + newName + "' already exists.");
+                if (parent != null) NameIsFree(Find(parent), newName, self: o);
                 o["name"] = newName;
                 return null;
             });
@@ -39,12 +39,7 @@ namespace Vim25StandIn {
         public ManagedObjectReference MoveIntoFolder_Task(ManagedObjectReference _this, ManagedObjectReference[] list) {
             var folder = Find(_this);
             return RunTask(_this, "MoveIntoFolder_Task", () => {
-                foreach (var o in list.Select(Find)) {
-                    var from = o["parent"] as ManagedObjectReference;
-                    if (from != null) Find(from).List("childEntity").RemoveAll(r => r.Value == o.Ref.Value);
-                    folder.List("childEntity").Add(o.Ref);
-                    o["parent"] = folder.Ref;
-                }
+                foreach (var o in list.Select(Find)) Reparent(o, folder);
                 return null;
             });
         }

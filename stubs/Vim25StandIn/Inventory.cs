@@ -83,6 +83,14 @@ namespace Vim25StandIn {
             return o;
         }
 
+        // Moves the entity o out of its parent's list path into to's.
+        public void Reparent(Mo o, Mo to, string list = "childEntity") {
+            var from = o["parent"] as ManagedObjectReference;
+            if (from != null) Find(from).List(list).RemoveAll(r => r.Value == o.Ref.Value);
+            to.List(list).Add(o.Ref);
+            o["parent"] = to.Ref;
+        }
+
         public Mo Find(ManagedObjectReference r) {
             Mo o;
             if (r == null || r.Value == null || !objects.TryGetValue(r.Value, out o) || (r.type != null && r.type != o.Type))
@@ -119,6 +127,7 @@ namespace Vim25StandIn {
                 var m = new Mo(managers[i, 1], managers[i, 0]);
                 objects[m.Ref.Value] = Managers[managers[i, 0]] = m;
             }
+            SeedIntervals();
             Root = Add("Folder", "group-d", "Datacenters", null);
             Datacenter = Add("Datacenter", "datacenter", "DC0", Root);
             VmFolder = Add("Folder", "group-v", "vm", Datacenter, "folders");
@@ -135,22 +144,7 @@ namespace Vim25StandIn {
             var browser = Add("EnvironmentBrowser", "envbrowser");
             browser["computeResource"] = ComputeResource.Ref;
             ComputeResource["environmentBrowser"] = browser.Ref;
-            Host = Add("HostSystem", "host", "host0.standin.local", ComputeResource, "host");
-            var config = new HostConfigManager();
-            for (int i = 0; i < hostSystems.GetLength(0); i++) {
-                var m = Add(hostSystems[i, 1], hostSystems[i, 0]);
-                typeof(HostConfigManager).GetProperty(hostSystems[i, 0]).SetValue(config, m.Ref);
-                m["host"] = Host.Ref;
-                Managers[hostSystems[i, 0] + "@host"] = m;
-            }
-            Host["configManager"] = config;
-            SeedHost(Host);
-            Host["runtime.connectionState"] = HostSystemConnectionState.connected;
-            Host["runtime.powerState"] = HostSystemPowerState.poweredOn;
-            Host["runtime.inMaintenanceMode"] = false;
-            Host["hardware.memorySize"] = 8L << 30;
-            Host["hardware.cpuInfo.numCpuCores"] = (short)4;
-            Host["runtime.healthSystemRuntime"] = Health("green");
+            Host = AddHost("host0.standin.local", ComputeResource);
             for (int i = 0; i < 3; i++)
                 Disks.Add(new HostScsiDisk { canonicalName = "mpx.vmhba1:C0:T" + i + ":L0", uuid = "0200" + i + "000000000000000000", devicePath = "/vmfs/devices/disks/mpx.vmhba1:C0:T" + i + ":L0", lunType = "disk", operationalState = new[] { "ok" } });
             Datastore = AddDatastore("datastore0", "VMFS", "ds:///vmfs/volumes/datastore0/");
@@ -161,6 +155,26 @@ namespace Vim25StandIn {
             AddVm("VM0", VirtualMachinePowerState.poweredOff, "10.0.0.10");
             AddVm("VM1", VirtualMachinePowerState.poweredOn, "10.0.0.11");
             Files[Datastore.Name].Add("iso/guest-tools.iso");
+        }
+
+        // A connected host with its configuration managers, each of which names the host at its "host" path.
+        Mo AddHost(string name, Mo computeResource) {
+            var host = Add("HostSystem", "host", name, computeResource, "host");
+            host["runtime.connectionState"] = HostSystemConnectionState.connected;
+            host["runtime.powerState"] = HostSystemPowerState.poweredOn;
+            host["runtime.inMaintenanceMode"] = false;
+            host["hardware.memorySize"] = 8L << 30;
+            host["hardware.cpuInfo.numCpuCores"] = (short)4;
+            host["runtime.healthSystemRuntime"] = Health("green");
+            var config = new HostConfigManager();
+            for (int i = 0; i < hostSystems.GetLength(0); i++) {
+                var m = Add(hostSystems[i, 1], hostSystems[i, 0]);
+                m["host"] = host.Ref;
+                typeof(HostConfigManager).GetProperty(hostSystems[i, 0]).SetValue(config, m.Ref);
+            }
+            host["configManager"] = config;
+            SeedHost(host);
+            return host;
         }
 
         public readonly Dictionary<string, List<string>> Files = new Dictionary<string, List<string>>();

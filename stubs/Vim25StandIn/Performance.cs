@@ -18,13 +18,12 @@ namespace Vim25StandIn {
         }
 
         Mo Perf {
-            get {
-                var m = Managers["perfManager"];
-                if (!m.Props.Keys.Any(k => k.StartsWith("historicalInterval[")))
-                    foreach (var i in new[] { new[] { 1, 300, 86400 }, new[] { 2, 1800, 604800 }, new[] { 3, 7200, 2592000 }, new[] { 4, 86400, 31536000 } })
-                        m["historicalInterval[" + i[0] + "]"] = new PerfInterval { key = i[0], samplingPeriod = i[1], length = i[2], name = "Past " + new[] { "day", "week", "month", "year" }[i[0] - 1], level = 1, levelSpecified = true, enabled = true };
-                return m;
-            }
+            get { return Managers["perfManager"]; }
+        }
+
+        void SeedIntervals() {
+            foreach (var i in new[] { new[] { 1, 300, 86400 }, new[] { 2, 1800, 604800 }, new[] { 3, 7200, 2592000 }, new[] { 4, 86400, 31536000 } })
+                Perf["historicalInterval[" + i[0] + "]"] = new PerfInterval { key = i[0], samplingPeriod = i[1], length = i[2], name = "Past " + new[] { "day", "week", "month", "year" }[i[0] - 1], level = 1, levelSpecified = true, enabled = true };
         }
 
         IEnumerable<PerfInterval> Intervals() {

@@ -29,10 +29,8 @@ namespace Vim25StandIn {
 
         public void MoveIntoResourcePool(ManagedObjectReference _this, ManagedObjectReference[] list) {
             foreach (var o in list.Select(Find)) {
-                if (o.Type == "VirtualMachine") { Place(o, _this, null); continue; }
-                Find((ManagedObjectReference)o["parent"]).List("resourcePools").RemoveAll(r => r.Value == o.Ref.Value);
-                Find(_this).List("resourcePools").Add(o.Ref);
-                o["parent"] = Find(_this).Ref;
+                if (o.Type == "VirtualMachine") Place(o, _this, null);
+                else Reparent(o, Find(_this), "resourcePools");
             }
         }
 

@@ -42,7 +42,7 @@ namespace Vim25StandIn {
                 },
             };
             foreach (var m in Managers)
-                if (!m.Key.Contains("@")) typeof(ServiceContent).GetProperty(m.Key).SetValue(content, m.Value.Ref);
+                typeof(ServiceContent).GetProperty(m.Key).SetValue(content, m.Value.Ref);
             return content;
         }
 

@@ -45,12 +45,7 @@ namespace Vim25StandIn {
             return RunTask(_this, "CreateVM_Task", () => {
                 NameIsFree(folder, config.name);
                 var vm = AddVm(config.name, VirtualMachinePowerState.poweredOff, null, folder);
-                if (pool != null) {
-                    Pool.List("vm").RemoveAll(r => r.Value == vm.Ref.Value);
-                    Find(pool).List("vm").Add(vm.Ref);
-                    vm["resourcePool"] = pool;
-                }
-                if (host != null) vm["runtime.host"] = Find(host).Ref;
+                Place(vm, pool, host);
                 Configure(vm, config);
                 return vm.Ref;
             });
