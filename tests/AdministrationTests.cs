@@ -3,10 +3,6 @@ using VimService40;
 using Xunit;
 
 public class AdministrationTests : StandInTest {
-    ManagedObjectReference Vm(string name) {
-        return Server.Child(Server.VmFolder, name).Ref;
-    }
-
     [Fact]
     public void Authorization() {
         var auth = Content.authorizationManager;

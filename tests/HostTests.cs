@@ -17,7 +17,7 @@ public class HostTests : StandInTest {
         TaskFails("InvalidArgument", Vim.AddHost_Task(cluster, new HostConnectSpec { hostName = "", userName = User, password = Password }, true, null, null));
         Result(Vim.MoveHostInto_Task(cluster, Server.Host.Ref, null));
         Assert.Equal(cluster.Value, ((ManagedObjectReference)Get(Server.Host.Ref, "parent")).Value);
-        var recommended = Vim.RecommendHostsForVm(cluster, Server.Child(Server.VmFolder, "VM0").Ref, null);
+        var recommended = Vim.RecommendHostsForVm(cluster, Vm("VM0"), null);
         Assert.Equal(new[] { host.Value, Server.Host.Ref.Value }, recommended.Select(r => r.host.Value));
     }
 
@@ -31,7 +31,7 @@ public class HostTests : StandInTest {
         Assert.Equal("DuplicateName", Fault(() => Vim.CreateResourcePool(Server.Pool.Ref, "Pool A", null)));
         Vim.UpdateConfig(pool, "Pool B", null);
         Assert.Equal("Pool B", Get(pool, "name"));
-        var vm0 = Server.Child(Server.VmFolder, "VM0").Ref;
+        var vm0 = Vm("VM0");
         Vim.MoveIntoResourcePool(pool, new[] { vm0 });
         Assert.Equal(pool.Value, ((ManagedObjectReference)Get(vm0, "resourcePool")).Value);
 
@@ -68,7 +68,7 @@ public class HostTests : StandInTest {
         Assert.Null(broken.annotation);
         Assert.StartsWith("InvalidArgument:", broken.error.Single().localizedMessage);
 
-        var vm = Server.Child(Server.VmFolder, "VM0").Ref;
+        var vm = Vm("VM0");
         var created = Vim.CreateDescriptor(Content.ovfManager, vm, new OvfCreateDescriptorParams { description = "exported" });
         Assert.Equal("VM0", Vim.ParseDescriptor(Content.ovfManager, created.ovfDescriptor, new OvfParseDescriptorParams()).defaultEntityName);
         var spec = Vim.CreateImportSpec(Content.ovfManager, ovf, Server.Pool.Ref, Server.Datastore.Ref, new OvfCreateImportSpecParams { entityName = "imported" });
@@ -154,7 +154,7 @@ public class HostTests : StandInTest {
         Vim.UpdateDateTime(dateTime, then);
         Assert.InRange(Vim.QueryDateTime(dateTime).ToUniversalTime(), then, then.AddMinutes(1));
 
-        var vms = new[] { "VM0", "VM1" }.Select(n => Server.Child(Server.VmFolder, n).Ref).ToArray();
+        var vms = new[] { Vm("VM0"), Vm("VM1") };
         Vim.ReconfigureAutostart(Systems.autoStartManager, new HostAutoStartManagerConfig {
             defaults = new AutoStartDefaults { enabled = true, enabledSpecified = true, startDelay = 30, startDelaySpecified = true },
             powerInfo = vms.Select((vm, i) => new AutoStartPowerInfo { key = vm, startOrder = 2 - i, startAction = "powerOn", stopAction = "guestShutdown" }).ToArray() });

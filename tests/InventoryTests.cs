@@ -14,7 +14,7 @@ public class InventoryTests : StandInTest {
 
         Assert.Null(Result(Vim.Rename_Task(folder, "Folder B")));
         Assert.Equal("Folder B", Get(folder, "name"));
-        var vm = Ref(Server.Child(Server.VmFolder, "VM0"));
+        var vm = Vm("VM0");
         Result(Vim.MoveIntoFolder_Task(folder, new[] { vm }));
         Assert.Equal(folder.Value, ((ManagedObjectReference)Get(vm, "parent")).Value);
         Result(Vim.Destroy_Task(folder));

@@ -25,7 +25,7 @@ public class ManagementTests : StandInTest {
 
     [Fact]
     public void TasksEvents() {
-        var vm = Server.Child(Server.VmFolder, "VM0").Ref;
+        var vm = Vm("VM0");
         var info = Vim.CreateTask(Content.taskManager, vm, "standin.backup", User, true, null);
         Vim.UpdateProgress(info.task, 40);
         Vim.SetTaskDescription(info.task, new LocalizableMessage { key = "backup", message = "Backing up VM0" });
@@ -57,7 +57,7 @@ public class ManagementTests : StandInTest {
 
     [Fact]
     public void Alarms() {
-        var vm = Server.Child(Server.VmFolder, "VM1").Ref;
+        var vm = Vm("VM1");
         var alarm = Vim.CreateAlarm(Content.alarmManager, vm, new AlarmSpec { name = "cpu high", description = "CPU above 90%", enabled = true });
         Assert.Equal("DuplicateName", Fault(() => Vim.CreateAlarm(Content.alarmManager, vm, new AlarmSpec { name = "cpu high", description = "again" })));
         Assert.Equal(alarm.Value, Vim.GetAlarm(Content.alarmManager, vm).Single().Value);
@@ -74,7 +74,7 @@ public class ManagementTests : StandInTest {
 
     [Fact]
     public void ScheduledTasks() {
-        var vm = Server.Child(Server.VmFolder, "VM0").Ref;
+        var vm = Vm("VM0");
         var manager = Content.scheduledTaskManager;
         var task = Vim.CreateScheduledTask(manager, vm, new ScheduledTaskSpec { name = "nightly", description = "power on at night", enabled = true });
         Assert.Equal("DuplicateName", Fault(() => Vim.CreateScheduledTask(manager, Content.rootFolder, new ScheduledTaskSpec { name = "nightly", description = "" })));
@@ -92,7 +92,7 @@ public class ManagementTests : StandInTest {
     [Fact]
     public void Performance() {
         var perf = Content.perfManager;
-        var vm = Server.Child(Server.VmFolder, "VM0").Ref;
+        var vm = Vm("VM0");
         Assert.Equal(new[] { "cpu", "mem" }, Vim.QueryPerfCounter(perf, new[] { 1, 2, 99 }).Select(c => c.groupInfo.key));
         Assert.Equal(4, Vim.QueryPerfCounterByLevel(perf, 2).Length);
         Assert.Equal(20, Vim.QueryPerfProviderSummary(perf, vm).refreshRate);

@@ -13,7 +13,7 @@ public class PropertyTests : StandInTest {
 
     [Fact]
     public void Properties() {
-        var vm = Ref(Server.Child(Server.VmFolder, "VM1"));
+        var vm = Vm("VM1");
         var two = Vim.RetrieveProperties(Content.propertyCollector, new[] { new PropertyFilterSpec {
             propSet = new[] {
                 new PropertySpec { type = "Folder", pathSet = new[] { "name" } },

@@ -16,7 +16,7 @@ public class RuleTests : StandInTest {
         Assert.IsType<HealthSystemRuntime>(Get(host, "runtime.healthSystemRuntime"));
         var dateTime = Systems.dateTimeSystem;
         Assert.IsType<HostDateTimeInfo>(Get(dateTime, "dateTimeInfo"));
-        var task = Wait(Vim.CreateSnapshot_Task(Server.Child(Server.VmFolder, "VM0").Ref, "s", null, false, false));
+        var task = Wait(Vim.CreateSnapshot_Task(Vm("VM0"), "s", null, false, false));
         Assert.Equal("VirtualMachineSnapshot", ((ManagedObjectReference)task.result).type);
     }
 }

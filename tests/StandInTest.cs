@@ -37,6 +37,11 @@ public abstract class StandInTest : IDisposable {
         return o.Ref;
     }
 
+    // The VM of that name in DC0's vm folder.
+    protected ManagedObjectReference Vm(string name) {
+        return Server.Child(Server.VmFolder, name).Ref;
+    }
+
     // The value of one property path of obj, as the server sends it.
     protected object Get(ManagedObjectReference obj, string path) {
         var content = Vim.RetrieveProperties(Content.propertyCollector, new[] { new PropertyFilterSpec {

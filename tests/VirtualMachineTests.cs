@@ -3,10 +3,6 @@ using VimService40;
 using Xunit;
 
 public class VirtualMachineTests : StandInTest {
-    ManagedObjectReference Vm(string name) {
-        return Ref(Server.Child(Server.VmFolder, name));
-    }
-
     [Fact]
     public void ViewsSearch() {
         var view = Vim.CreateContainerView(Content.viewManager, Content.rootFolder, new[] { "VirtualMachine" }, true);
