@@ -9,7 +9,7 @@ namespace Vim25StandIn {
     public partial class Server {
         readonly List<CustomFieldDef> fields = new List<CustomFieldDef>();
         readonly Dictionary<string, Extension> extensions = new Dictionary<string, Extension>();
-        readonly string publicKey = new RSACryptoServiceProvider(1024).ToXmlString(false);
+        string publicKey;
 
         CustomFieldDef Field(int key) {
             var f = fields.FirstOrDefault(d => d.key == key);
@@ -84,8 +84,9 @@ namespace Vim25StandIn {
             Find(_this)["certificate[" + extensionKey + "]"] = certificatePem;
         }
 
+        // The server's key pair is made when its public key is first asked for.
         public string GetPublicKey(ManagedObjectReference _this) {
-            return publicKey;
+            return publicKey = publicKey ?? new RSACryptoServiceProvider(1024).ToXmlString(false);
         }
     }
 }
