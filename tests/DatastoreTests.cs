@@ -37,6 +37,8 @@ public class DatastoreTests : StandInTest {
         Vim.MakeDirectory(files, "[datastore0] backup/daily", null, true, true);
         Result(Vim.CopyDatastoreFile_Task(files, "[datastore0] VM0", null, "[datastore0] backup/daily/VM0", null, false, false));
         Assert.Contains("backup/daily/VM0/VM0.vmdk", Server.Files["datastore0"]);
+        var found = (HostDatastoreBrowserSearchResults)Result(Vim.SearchDatastore_Task((ManagedObjectReference)Get(Server.Datastore.Ref, "browser"), "[datastore0] backup/daily", null));
+        Assert.Equal(new[] { "VM0" }, found.file.Select(f => f.path));
         Result(Vim.MoveDatastoreFile_Task(files, "[datastore0] backup/daily/VM0", null, "[datastore0] backup/VM0", null, false, false));
         Assert.Contains("backup/VM0/VM0.vmx", Server.Files["datastore0"]);
         Assert.DoesNotContain("backup/daily/VM0/VM0.vmx", Server.Files["datastore0"]);

@@ -69,6 +69,10 @@ public class HostSystemTests : StandInTest {
         Vim.SelectVnicForNicType(Systems.virtualNicManager, "vmotion", vmk);
         Assert.Equal(new[] { vmk }, Vim.QueryNetConfig(Systems.virtualNicManager, "vmotion").selectedVnic);
         Assert.Equal("ResourceInUse", Fault(() => Vim.RemovePortGroup(net, "Storage")));
+        var vmk1 = Vim.AddVirtualNic(net, "Storage", new HostVirtualNicSpec());
+        Vim.RemoveVirtualNic(net, vmk);
+        Assert.Equal("vmk0", Vim.AddVirtualNic(net, "Storage", new HostVirtualNicSpec()));
+        Vim.RemoveVirtualNic(net, vmk1);
         Vim.RemoveVirtualNic(net, vmk);
         Vim.RemovePortGroup(net, "Storage");
         Vim.RemoveVirtualSwitch(net, "vSwitch1");
@@ -88,7 +92,7 @@ public class HostSystemTests : StandInTest {
         Vim.UpdateInternetScsiName(storage, "vmhba33", "iqn.2026-12.local.standin:host0");
         Vim.AddInternetScsiSendTargets(storage, "vmhba33", new[] { new HostInternetScsiHbaSendTarget { address = "10.0.2.1" } });
         Assert.Equal("iqn.2026-12.local.standin:host0", Get(storage, "iscsi.vmhba33.iScsiName"));
-        Assert.Equal("10.0.2.1", ((HostInternetScsiHbaSendTarget)Get(storage, "iscsi.vmhba33.sendTarget[10.0.2.1:3260]")).address);
+        Assert.Equal(3260, ((HostInternetScsiHbaSendTarget)Get(storage, "iscsi.vmhba33.sendTarget[10.0.2.1:3260]")).port);
         var policies = Vim.QueryPathSelectionPolicyOptions(storage).Select(p => p.policy.key).ToArray();
         Vim.SetMultipathLunPolicy(storage, Server.Disks[2].uuid, new HostMultipathInfoLogicalUnitPolicy { policy = policies[2] });
         Assert.Equal(policies[2], Get(storage, "multipath." + Server.Disks[2].uuid + ".policy"));

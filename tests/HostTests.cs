@@ -14,6 +14,7 @@ public class HostTests : StandInTest {
 
         var host = (ManagedObjectReference)Result(Vim.AddHost_Task(cluster, new HostConnectSpec { hostName = "host1.standin.local", userName = User, password = Password }, true, null, null));
         Assert.Equal("host1.standin.local", Get(host, "name"));
+        Assert.Null(Vim.QueryHostConnectionInfo(host).datastore);
         TaskFails("InvalidArgument", Vim.AddHost_Task(cluster, new HostConnectSpec { hostName = "", userName = User, password = Password }, true, null, null));
         Result(Vim.MoveHostInto_Task(cluster, Server.Host.Ref, null));
         Assert.Equal(cluster.Value, ((ManagedObjectReference)Get(Server.Host.Ref, "parent")).Value);
@@ -37,6 +38,11 @@ public class HostTests : StandInTest {
 
         var app = Vim.CreateVApp(pool, "App", new ResourceConfigSpec(), new VAppConfigSpec(), null);
         Assert.Equal("VirtualApp", app.type);
+        var pools = Vim.RetrieveProperties(Content.propertyCollector, new[] { new PropertyFilterSpec {
+            propSet = new[] { new PropertySpec { type = "ResourcePool", pathSet = new[] { "name" } } },
+            objectSet = new[] { new ObjectSpec { obj = Server.Pool.Ref, skip = true, skipSpecified = true, selectSet = new SelectionSpec[] {
+                new TraversalSpec { name = "pools", type = "ResourcePool", path = "resourcePool", selectSet = new[] { new SelectionSpec { name = "pools" } } } } } } } });
+        Assert.Equal(new[] { "Pool B", "App" }, pools.Select(c => (string)c.propSet.Single().val));
         var vm = (ManagedObjectReference)Result(Vim.CreateChildVM_Task(app, new VirtualMachineConfigSpec { name = "app-vm" }, null));
         Result(Vim.PowerOnVApp_Task(app));
         Assert.Equal(VirtualMachinePowerState.poweredOn, Get(vm, "runtime.powerState"));

@@ -17,8 +17,10 @@ public class InventoryTests : StandInTest {
         var vm = Vm("VM0");
         Result(Vim.MoveIntoFolder_Task(folder, new[] { vm }));
         Assert.Equal(folder.Value, ((ManagedObjectReference)Get(vm, "parent")).Value);
+        var inner = Vim.CreateFolder(Vim.CreateFolder(folder, "Child"), "Grandchild");
         Result(Vim.Destroy_Task(folder));
         Assert.Equal("ManagedObjectNotFound", Fault(() => Get(folder, "name")));
+        Assert.Equal("ManagedObjectNotFound", Fault(() => Get(inner, "name")));
 
         var info = Vim.QueryConnectionInfo(dc, Server.Host.Name, 443, User, Password, null);
         Assert.Equal(Server.Host.Ref.Value, info.host.host.Value);

@@ -56,11 +56,11 @@ namespace Vim25StandIn {
             return RunTask(at.Key.Ref, "SearchDatastore_Task", () => {
                 var patterns = (searchSpec == null ? null : searchSpec.matchPattern) ?? new[] { "*" };
                 var folder = at.Value.Length == 0 ? "" : at.Value + "/";
-                var found = FilesOf(at.Key).Where(f => f.StartsWith(folder) && f.IndexOf('/', folder.Length) < 0)
-                    .Where(f => patterns.Any(p => Regex.IsMatch(f.Substring(folder.Length), "^" + Regex.Escape(p).Replace(@"\*", ".*").Replace(@"\?", ".") + "$")));
+                var found = FilesOf(at.Key).Where(f => f.StartsWith(folder)).Select(f => f.Substring(folder.Length).Split('/')[0]).Where(n => n.Length > 0).Distinct()
+                    .Where(n => patterns.Any(p => Regex.IsMatch(n, "^" + Regex.Escape(p).Replace(@"\*", ".*").Replace(@"\?", ".") + "$")));
                 return new HostDatastoreBrowserSearchResults {
                     datastore = at.Key.Ref, folderPath = datastorePath,
-                    file = found.Select(f => new FileInfo { path = f.Substring(folder.Length) }).ToArray(),
+                    file = found.Select(n => new FileInfo { path = n }).ToArray(),
                 };
             });
         }

@@ -7,7 +7,7 @@ namespace Vim25StandIn {
     public partial class Server {
         // Faults DuplicateName where another entity than self under parent's list path has name.
         void NameIsFree(Mo parent, string name, string list = "childEntity", Mo self = null) {
-            if (parent.List(list).Select(Find).Any(c => c != self && c.Name == name))
+            if (Refs(parent[list]).Select(Find).Any(c => c != self && c.Name == name))
                 throw new VimFault("DuplicateName", "The name '" + name + "' already exists.");
         }
 
@@ -47,11 +47,16 @@ namespace Vim25StandIn {
         public ManagedObjectReference Destroy_Task(ManagedObjectReference _this) {
             var o = Find(_this);
             return RunTask(_this, "Destroy_Task", () => {
-                foreach (var path in o.Props.Values.OfType<List<ManagedObjectReference>>().ToList())
-                    foreach (var child in path.ToList()) if (objects.ContainsKey(child.Value) && Find(child)["parent"] is ManagedObjectReference p && p.Value == o.Ref.Value) Remove(Find(child));
-                Remove(o);
+                RemoveTree(o);
                 return null;
             });
+        }
+
+        // Takes o out of the inventory, and every entity beneath it.
+        void RemoveTree(Mo o) {
+            foreach (var child in o.Props.Values.SelectMany(Refs).ToList())
+                if (objects.ContainsKey(child.Value) && Find(child)["parent"] is ManagedObjectReference p && p.Value == o.Ref.Value) RemoveTree(Find(child));
+            Remove(o);
         }
 
         public HostConnectInfo QueryConnectionInfo(ManagedObjectReference _this, string hostname, int port, string username, string password, string sslThumbprint) {

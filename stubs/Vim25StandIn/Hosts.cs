@@ -63,10 +63,10 @@ namespace Vim25StandIn {
                 vimAccountNameRequired = false, vimAccountNameRequiredSpecified = true,
                 clusterSupported = true, clusterSupportedSpecified = true,
                 network = networks.ToArray(),
-                datastore = new HostDatastoreConnectInfo[] {
-                    new HostDatastoreExistsConnectInfo { summary = Summary(stores[0]), newDatastoreName = stores[0].Name },
-                    new HostDatastoreNameConflictConnectInfo { summary = Summary(stores[0]), newDatastoreName = stores[0].Name + " (1)" },
-                },
+                datastore = stores.SelectMany(s => new HostDatastoreConnectInfo[] {
+                    new HostDatastoreExistsConnectInfo { summary = Summary(s), newDatastoreName = s.Name },
+                    new HostDatastoreNameConflictConnectInfo { summary = Summary(s), newDatastoreName = s.Name + " (1)" },
+                }).ToArray(),
                 license = new HostLicenseConnectInfo {
                     license = new LicenseManagerLicenseInfo { licenseKey = "00000-00000-00000-00000-00000", editionKey = "eval", name = "Evaluation Mode", total = 0, used = 0 },
                     evaluation = new LicenseManagerEvaluationInfo(),

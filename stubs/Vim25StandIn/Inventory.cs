@@ -91,6 +91,11 @@ namespace Vim25StandIn {
             o["parent"] = to.Ref;
         }
 
+        // The references at a path: the list there, the one reference there, or none.
+        static List<ManagedObjectReference> Refs(object at) {
+            return at as List<ManagedObjectReference> ?? (at is ManagedObjectReference r ? new List<ManagedObjectReference> { r } : new List<ManagedObjectReference>());
+        }
+
         public Mo Find(ManagedObjectReference r) {
             Mo o;
             if (r == null || r.Value == null || !objects.TryGetValue(r.Value, out o) || (r.type != null && r.type != o.Type))
@@ -139,7 +144,7 @@ namespace Vim25StandIn {
             Datacenter["datastoreFolder"] = DatastoreFolder.Ref;
             Datacenter["networkFolder"] = NetworkFolder.Ref;
             ComputeResource = Add("ComputeResource", "domain-s", "host0.standin.local", HostFolder);
-            Pool = Add("ResourcePool", "resgroup", "Resources", ComputeResource, "resourcePools");
+            Pool = Add("ResourcePool", "resgroup", "Resources", ComputeResource, "resourcePool");
             ComputeResource["resourcePool"] = Pool.Ref;
             var browser = Add("EnvironmentBrowser", "envbrowser");
             browser["computeResource"] = ComputeResource.Ref;

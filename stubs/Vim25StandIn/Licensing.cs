@@ -49,7 +49,7 @@ namespace Vim25StandIn {
         }
 
         public void SetLicenseEdition(ManagedObjectReference _this, ManagedObjectReference host, string featureKey) {
-            throw Refused(featureKey);
+            throw new VimFault("InvalidLicense", "The edition '" + featureKey + "' is not licensed.");
         }
     }
 }

@@ -51,7 +51,7 @@ namespace Vim25StandIn {
         public string AddVirtualNic(ManagedObjectReference _this, string portgroup, HostVirtualNicSpec nic) {
             var net = Find(_this);
             Net<HostPortGroupSpec>(net, "portgroup", portgroup);
-            var device = "vmk" + net.Props.Values.OfType<HostVirtualNicSpec>().Count();
+            var device = Enumerable.Range(0, int.MaxValue).Select(i => "vmk" + i).First(d => net[Key("vnic", d)] == null);
             nic.portgroup = portgroup;
             net[Key("vnic", device)] = nic;
             return device;

@@ -12,8 +12,8 @@ namespace Vim25StandIn {
 
         public ManagedObjectReference CreateResourcePool(ManagedObjectReference _this, string name, ResourceConfigSpec spec) {
             var parent = Find(_this);
-            NameIsFree(parent, name, "resourcePools");
-            var pool = Add("ResourcePool", "resgroup", name, parent, "resourcePools");
+            NameIsFree(parent, name, "resourcePool");
+            var pool = Add("ResourcePool", "resgroup", name, parent, "resourcePool");
             Allocate(pool, spec);
             return pool.Ref;
         }
@@ -21,7 +21,7 @@ namespace Vim25StandIn {
         public void UpdateConfig(ManagedObjectReference _this, string name, ResourceConfigSpec config) {
             var pool = Find(_this);
             if (name != null) {
-                NameIsFree(Find((ManagedObjectReference)pool["parent"]), name, "resourcePools");
+                NameIsFree(Find((ManagedObjectReference)pool["parent"]), name, "resourcePool");
                 pool["name"] = name;
             }
             Allocate(pool, config);
@@ -30,14 +30,14 @@ namespace Vim25StandIn {
         public void MoveIntoResourcePool(ManagedObjectReference _this, ManagedObjectReference[] list) {
             foreach (var o in list.Select(Find)) {
                 if (o.Type == "VirtualMachine") Place(o, _this, null);
-                else Reparent(o, Find(_this), "resourcePools");
+                else Reparent(o, Find(_this), "resourcePool");
             }
         }
 
         // Takes out every pool and vApp below this pool; their VMs go to this pool.
         public void DestroyChildren(ManagedObjectReference _this) {
             var pool = Find(_this);
-            foreach (var child in pool.List("resourcePools").Select(Find).ToList()) {
+            foreach (var child in pool.List("resourcePool").Select(Find).ToList()) {
                 DestroyChildren(child.Ref);
                 foreach (var vm in child.List("vm").ToList()) Place(Find(vm), pool.Ref, null);
                 Remove(child);
@@ -46,8 +46,8 @@ namespace Vim25StandIn {
 
         public ManagedObjectReference CreateVApp(ManagedObjectReference _this, string name, ResourceConfigSpec resSpec, VAppConfigSpec configSpec, ManagedObjectReference vmFolder) {
             var parent = Find(_this);
-            NameIsFree(parent, name, "resourcePools");
-            var app = Add("VirtualApp", "resgroup-v", name, parent, "resourcePools");
+            NameIsFree(parent, name, "resourcePool");
+            var app = Add("VirtualApp", "resgroup-v", name, parent, "resourcePool");
             Allocate(app, resSpec);
             app["parentFolder"] = (vmFolder == null ? VmFolder : Find(vmFolder)).Ref;
             if (configSpec != null && configSpec.annotation != null) app["vAppConfig.annotation"] = configSpec.annotation;

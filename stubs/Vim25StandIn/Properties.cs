@@ -37,9 +37,7 @@ namespace Vim25StandIn {
                     var t = s as TraversalSpec;
                     if (t == null && (s.name == null || !named.TryGetValue(s.name, out t))) continue;
                     if (!Is(o, t.type) || !walked.Add(o.Ref.Value + "/" + t.path + "/" + t.name)) continue;
-                    var at = o[t.path];
-                    var next = at as List<ManagedObjectReference> ?? (at is ManagedObjectReference r ? new List<ManagedObjectReference> { r } : new List<ManagedObjectReference>());
-                    foreach (var c in next.Select(Find).ToList()) {
+                    foreach (var c in Refs(o[t.path]).Select(Find).ToList()) {
                         if (!t.skip && !reached.Contains(c)) reached.Add(c);
                         Walk(c, t.selectSet);
                     }

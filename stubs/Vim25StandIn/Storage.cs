@@ -62,7 +62,10 @@ namespace Vim25StandIn {
         public void AddInternetScsiSendTargets(ManagedObjectReference _this, string iScsiHbaDevice, HostInternetScsiHbaSendTarget[] targets) {
             var storage = Find(_this);
             var key = Iscsi(iScsiHbaDevice);
-            foreach (var t in targets) storage[key + ".sendTarget[" + t.address + ":" + (t.portSpecified ? t.port : 3260) + "]"] = t;
+            foreach (var t in targets) {
+                if (!t.portSpecified) { t.port = 3260; t.portSpecified = true; }
+                storage[key + ".sendTarget[" + t.address + ":" + t.port + "]"] = t;
+            }
         }
 
         public void RemoveInternetScsiSendTargets(ManagedObjectReference _this, string iScsiHbaDevice, HostInternetScsiHbaSendTarget[] targets) {

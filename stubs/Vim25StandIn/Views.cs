@@ -5,11 +5,11 @@ using VimService40;
 
 namespace Vim25StandIn {
     public partial class Server {
-        // The entities directly below o: a folder's children, a datacenter's folders, a pool's VMs.
+        // The entities directly below o: a folder's children, a datacenter's folders, a compute resource's root pool, a pool's pools and VMs.
         IEnumerable<Mo> Below(Mo o) {
-            return new[] { "childEntity", "folders", "host", "resourcePools", "vm" }
-                .SelectMany(p => o.Props.ContainsKey(p) && (p != "vm" || Is(o, "ResourcePool")) ? o.List(p) : new List<ManagedObjectReference>())
-                .Select(Find);
+            return new[] { "childEntity", "folders", "host", "resourcePool", "vm" }
+                .Where(p => Is(o, "ResourcePool") || p != "vm" && (p != "resourcePool" || Is(o, "ComputeResource")))
+                .SelectMany(p => Refs(o[p])).Select(Find);
         }
 
         IEnumerable<Mo> Under(Mo o) {
