@@ -17,8 +17,7 @@ namespace Vim25StandIn {
             return RunTask(_this, "AddStandaloneHost_Task", () => {
                 var cr = Add("ComputeResource", "domain-s", spec.hostName, folder);
                 try { Connect(spec, cr); } catch (VimFault) { Remove(cr); throw; }
-                var pool = Add("ResourcePool", "resgroup", "Resources", cr, "resourcePool");
-                cr["resourcePool"] = pool.Ref;
+                AddRootPool(cr);
                 return cr.Ref;
             });
         }
@@ -27,8 +26,7 @@ namespace Vim25StandIn {
             var folder = Find(_this);
             NameIsFree(folder, name);
             var cluster = Add("ClusterComputeResource", "domain-c", name, folder);
-            var pool = Add("ResourcePool", "resgroup", "Resources", cluster, "resourcePool");
-            cluster["resourcePool"] = pool.Ref;
+            AddRootPool(cluster);
             cluster["configurationEx.drsConfig"] = spec.drsConfig ?? new ClusterDrsConfigInfo();
             cluster["configurationEx.dasConfig"] = spec.dasConfig ?? new ClusterDasConfigInfo();
             return cluster.Ref;

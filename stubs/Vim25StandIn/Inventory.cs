@@ -144,8 +144,7 @@ namespace Vim25StandIn {
             Datacenter["datastoreFolder"] = DatastoreFolder.Ref;
             Datacenter["networkFolder"] = NetworkFolder.Ref;
             ComputeResource = Add("ComputeResource", "domain-s", "host0.standin.local", HostFolder);
-            Pool = Add("ResourcePool", "resgroup", "Resources", ComputeResource, "resourcePool");
-            ComputeResource["resourcePool"] = Pool.Ref;
+            Pool = AddRootPool(ComputeResource);
             var browser = Add("EnvironmentBrowser", "envbrowser");
             browser["computeResource"] = ComputeResource.Ref;
             ComputeResource["environmentBrowser"] = browser.Ref;
@@ -160,6 +159,14 @@ namespace Vim25StandIn {
             AddVm("VM0", VirtualMachinePowerState.poweredOff, "10.0.0.10");
             AddVm("VM1", VirtualMachinePowerState.poweredOn, "10.0.0.11");
             Files[Datastore.Name].Add("iso/guest-tools.iso");
+        }
+
+        // A compute resource's root pool, which the compute resource names at resourcePool.
+        Mo AddRootPool(Mo computeResource) {
+            var pool = Add("ResourcePool", "resgroup", "Resources", null);
+            pool["parent"] = computeResource.Ref;
+            computeResource["resourcePool"] = pool.Ref;
+            return pool;
         }
 
         // A connected host with its configuration managers, each of which names the host at its "host" path.

@@ -59,20 +59,23 @@ namespace Vim25StandIn {
             Find(_this)[Iscsi(iScsiHbaDevice) + ".iScsiAlias"] = iScsiAlias;
         }
 
+        // Gives the send target t port 3260 where it names none; returns the path it reads back at.
+        static string SendTarget(string hbaKey, HostInternetScsiHbaSendTarget t) {
+            if (!t.portSpecified) { t.port = 3260; t.portSpecified = true; }
+            return hbaKey + ".sendTarget[" + t.address + ":" + t.port + "]";
+        }
+
         public void AddInternetScsiSendTargets(ManagedObjectReference _this, string iScsiHbaDevice, HostInternetScsiHbaSendTarget[] targets) {
             var storage = Find(_this);
             var key = Iscsi(iScsiHbaDevice);
-            foreach (var t in targets) {
-                if (!t.portSpecified) { t.port = 3260; t.portSpecified = true; }
-                storage[key + ".sendTarget[" + t.address + ":" + t.port + "]"] = t;
-            }
+            foreach (var t in targets) storage[SendTarget(key, t)] = t;
         }
 
         public void RemoveInternetScsiSendTargets(ManagedObjectReference _this, string iScsiHbaDevice, HostInternetScsiHbaSendTarget[] targets) {
             var storage = Find(_this);
             var key = Iscsi(iScsiHbaDevice);
             foreach (var t in targets)
-                if (!storage.Props.Remove(key + ".sendTarget[" + t.address + ":" + (t.portSpecified ? t.port : 3260) + "]"))
+                if (!storage.Props.Remove(SendTarget(key, t)))
                     throw new VimFault("NotFound", "No send target " + t.address + ".");
         }
 
